@@ -53,6 +53,109 @@ public abstract class ClanValidator : Il2CppSystem.Object
 		}
 	}
 	/// <summary>
+	/// The message comes back through a by-ref slot: the native method stores a native string, or
+	/// zero, at the address passed as the second argument.
+	/// </summary>
+	[CallerCount(0)]
+	public unsafe static bool ValidateClanName(string name, out string errorMessage)
+	{
+		var ptr = stackalloc nint[2];
+		ptr[0] = IL2CPP.ManagedStringToIl2Cpp(name);
+		nint errorMessagePtr = default;
+		ptr[1] = (nint)(&errorMessagePtr);
+		nint exc = default;
+		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateClanName_Public_Static_Boolean_String_byref_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		errorMessage = IL2CPP.Il2CppStringToManaged(errorMessagePtr);
+		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox((nint)ret);
+	}
+
+	[CallerCount(0)]
+	public unsafe static bool ValidateRoleName(string name, out string errorMessage)
+	{
+		var ptr = stackalloc nint[2];
+		ptr[0] = IL2CPP.ManagedStringToIl2Cpp(name);
+		nint errorMessagePtr = default;
+		ptr[1] = (nint)(&errorMessagePtr);
+		nint exc = default;
+		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateRoleName_Public_Static_Boolean_String_byref_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		errorMessage = IL2CPP.Il2CppStringToManaged(errorMessagePtr);
+		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox((nint)ret);
+	}
+
+	[CallerCount(0)]
+	public unsafe static bool ValidateMotd(string motd, out string errorMessage)
+	{
+		var ptr = stackalloc nint[2];
+		ptr[0] = IL2CPP.ManagedStringToIl2Cpp(motd);
+		nint errorMessagePtr = default;
+		ptr[1] = (nint)(&errorMessagePtr);
+		nint exc = default;
+		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateMotd_Public_Static_Boolean_String_byref_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		errorMessage = IL2CPP.Il2CppStringToManaged(errorMessagePtr);
+		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox((nint)ret);
+	}
+
+	[CallerCount(0)]
+	public unsafe static bool ValidatePlayerNote(string note, out string errorMessage)
+	{
+		var ptr = stackalloc nint[2];
+		ptr[0] = IL2CPP.ManagedStringToIl2Cpp(note);
+		nint errorMessagePtr = default;
+		ptr[1] = (nint)(&errorMessagePtr);
+		nint exc = default;
+		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidatePlayerNote_Public_Static_Boolean_String_byref_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		errorMessage = IL2CPP.Il2CppStringToManaged(errorMessagePtr);
+		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox((nint)ret);
+	}
+
+	[CallerCount(0)]
+	public unsafe static bool ValidateChatMessage(string message, out string errorMessage)
+	{
+		var ptr = stackalloc nint[2];
+		ptr[0] = IL2CPP.ManagedStringToIl2Cpp(message);
+		nint errorMessagePtr = default;
+		ptr[1] = (nint)(&errorMessagePtr);
+		nint exc = default;
+		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateChatMessage_Public_Static_Boolean_String_byref_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		errorMessage = IL2CPP.Il2CppStringToManaged(errorMessagePtr);
+		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox((nint)ret);
+	}
+
+	/// <summary>
+	/// Value types are passed by the address of their value; the native string result comes back as
+	/// a pointer, not boxed.
+	/// </summary>
+	[CallerCount(0)]
+	public unsafe static string Normalize(string value, int maxLength)
+	{
+		var ptr = stackalloc nint[2];
+		ptr[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+		ptr[1] = (nint)(&maxLength);
+		nint exc = default;
+		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Normalize_Private_Static_String_String_Int32_0, IntPtr.Zero, (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return IL2CPP.Il2CppStringToManaged((nint)ret);
+	}
+
+	[CallerCount(0)]
+	public unsafe static bool ValidateLength(string value, int minLength, int maxLength)
+	{
+		var ptr = stackalloc nint[3];
+		ptr[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+		ptr[1] = (nint)(&minLength);
+		ptr[2] = (nint)(&maxLength);
+		nint exc = default;
+		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateLength_Private_Static_Boolean_String_Int32_Int32_0, IntPtr.Zero, (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox((nint)ret);
+	}
+
+	/// <summary>
 	/// Wraps a private native method, reached by its method pointer instead of a visibility check.
 	/// </summary>
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3548097, XrefRangeEnd = 3548106, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
+using Rust.Clans;
 
 /// <summary>
 /// Managed wrapper over a native interface object; each instance holds only a pointer, and calls
