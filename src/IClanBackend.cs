@@ -57,6 +57,101 @@ public class IClanBackend : Il2CppObjectBase
 	}
 
 	/// <summary>
+	/// Looks a clan up by its id; a value-type argument goes by its address.
+	/// </summary>
+	[CallerCount(0)]
+	public unsafe virtual Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<IClan>> Get(long clanId)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr zero = IntPtr.Zero;
+		void** ptr = stackalloc void*[1];
+		*ptr = &clanId;
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IClanBackend.NativeMethodInfoPtr_Get_Public_Abstract_Virtual_New_ValueTask_1_ClanValueResult_1_IClan_Int64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+		Il2CppException.RaiseExceptionIfNecessary(zero);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<IClan>>(ptr2);
+	}
+
+	/// <summary>
+	/// Looks a clan up by its id, handing it back through a by-ref slot; false and null when there is none.
+	/// </summary>
+	[CallerCount(0)]
+	public unsafe virtual bool TryGet(long clanId, out IClan clan)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr zero = IntPtr.Zero;
+		void** ptr = stackalloc void*[2];
+		*ptr = &clanId;
+		// The native method stores the clan, or zero, in this slot; its address is the argument.
+		IntPtr clanPointer = IntPtr.Zero;
+		ptr[1] = &clanPointer;
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IClanBackend.NativeMethodInfoPtr_TryGet_Public_Abstract_Virtual_New_Boolean_Int64_byref_IClan_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+		Il2CppException.RaiseExceptionIfNecessary(zero);
+		clan = clanPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<IClan>(clanPointer);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
+	}
+
+	/// <summary>
+	/// Looks up the clan that the player is a member of.
+	/// </summary>
+	[CallerCount(0)]
+	public unsafe virtual Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<IClan>> GetByMember(ulong steamId)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr zero = IntPtr.Zero;
+		void** ptr = stackalloc void*[1];
+		*ptr = &steamId;
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IClanBackend.NativeMethodInfoPtr_GetByMember_Public_Abstract_Virtual_New_ValueTask_1_ClanValueResult_1_IClan_UInt64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+		Il2CppException.RaiseExceptionIfNecessary(zero);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<IClan>>(ptr2);
+	}
+
+	/// <summary>
+	/// Creates a clan led by the player; the name goes as a new native string.
+	/// </summary>
+	[CallerCount(0)]
+	public unsafe virtual Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<IClan>> Create(ulong leaderSteamId, string name)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr zero = IntPtr.Zero;
+		void** ptr = stackalloc void*[2];
+		*ptr = &leaderSteamId;
+		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IClanBackend.NativeMethodInfoPtr_Create_Public_Abstract_Virtual_New_ValueTask_1_ClanValueResult_1_IClan_UInt64_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+		Il2CppException.RaiseExceptionIfNecessary(zero);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<IClan>>(ptr2);
+	}
+
+	/// <summary>
+	/// Lists the invitations that the player holds.
+	/// </summary>
+	[CallerCount(0)]
+	public unsafe virtual Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<Il2CppSystem.Collections.Generic.List<ClanInvitation>>> ListInvitations(ulong steamId)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr zero = IntPtr.Zero;
+		void** ptr = stackalloc void*[1];
+		*ptr = &steamId;
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IClanBackend.NativeMethodInfoPtr_ListInvitations_Public_Abstract_Virtual_New_ValueTask_1_ClanValueResult_1_List_1_ClanInvitation_UInt64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+		Il2CppException.RaiseExceptionIfNecessary(zero);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<Il2CppSystem.Collections.Generic.List<ClanInvitation>>>(ptr2);
+	}
+
+	/// <summary>
+	/// Lists up to limit clans, highest score first.
+	/// </summary>
+	[CallerCount(0)]
+	public unsafe virtual Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<Il2CppSystem.Collections.Generic.List<ClanLeaderboardEntry>>> GetLeaderboard(int limit)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr zero = IntPtr.Zero;
+		void** ptr = stackalloc void*[1];
+		*ptr = &limit;
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IClanBackend.NativeMethodInfoPtr_GetLeaderboard_Public_Abstract_Virtual_New_ValueTask_1_ClanValueResult_1_List_1_ClanLeaderboardEntry_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+		Il2CppException.RaiseExceptionIfNecessary(zero);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<Il2CppSystem.Collections.Generic.List<ClanLeaderboardEntry>>>(ptr2);
+	}
+
+	/// <summary>
 	/// Order matters: the class pointer must be set before any method handle is looked up against
 	/// it.
 	/// </summary>

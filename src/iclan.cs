@@ -178,6 +178,162 @@ public class IClan : Il2CppObjectBase
 	}
 
 	[CallerCount(0)]
+	public virtual unsafe Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<ClanLogs>> GetLogs(Int32 limit, UInt64 bySteamId)
+	{
+		IntPtr* arguments = stackalloc IntPtr[2];
+		// Value-type arguments go by the address of the parameter, which stays fixed for the call.
+		arguments[0] = (IntPtr)(&limit);
+		arguments[1] = (IntPtr)(&bySteamId);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<ClanLogs>>(InvokeVirtual(NativeMethodInfoPtr_GetLogs_Public_Abstract_Virtual_New_ValueTask_1_ClanValueResult_1_ClanLogs_Int32_UInt64_0, (void**)arguments));
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe Il2CppSystem.Threading.Tasks.ValueTask<ClanResult> UpdateLastSeen(UInt64 steamId)
+	{
+		IntPtr* arguments = stackalloc IntPtr[1];
+		arguments[0] = (IntPtr)(&steamId);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanResult>(InvokeVirtual(NativeMethodInfoPtr_UpdateLastSeen_Public_Abstract_Virtual_New_ValueTask_1_ClanResult_UInt64_0, (void**)arguments));
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe Il2CppSystem.Threading.Tasks.ValueTask<ClanResult> SetMotd(String newMotd, UInt64 bySteamId)
+	{
+		IntPtr* arguments = stackalloc IntPtr[2];
+		// Strings go as new native strings, objects as their pointers.
+		arguments[0] = IL2CPP.ManagedStringToIl2Cpp(newMotd);
+		arguments[1] = (IntPtr)(&bySteamId);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanResult>(InvokeVirtual(NativeMethodInfoPtr_SetMotd_Public_Abstract_Virtual_New_ValueTask_1_ClanResult_String_UInt64_0, (void**)arguments));
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe Il2CppSystem.Threading.Tasks.ValueTask<ClanResult> SetLogo(Il2CppStructArray<Byte> newLogo, UInt64 bySteamId)
+	{
+		IntPtr* arguments = stackalloc IntPtr[2];
+		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(newLogo);
+		arguments[1] = (IntPtr)(&bySteamId);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanResult>(InvokeVirtual(NativeMethodInfoPtr_SetLogo_Public_Abstract_Virtual_New_ValueTask_1_ClanResult_Il2CppStructArray_1_Byte_UInt64_0, (void**)arguments));
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe Il2CppSystem.Threading.Tasks.ValueTask<ClanResult> SetColor(Color32 newColor, UInt64 bySteamId)
+	{
+		IntPtr* arguments = stackalloc IntPtr[2];
+		arguments[0] = (IntPtr)(&newColor);
+		arguments[1] = (IntPtr)(&bySteamId);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanResult>(InvokeVirtual(NativeMethodInfoPtr_SetColor_Public_Abstract_Virtual_New_ValueTask_1_ClanResult_Color32_UInt64_0, (void**)arguments));
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe Il2CppSystem.Threading.Tasks.ValueTask<ClanResult> Invite(UInt64 steamId, UInt64 bySteamId)
+	{
+		IntPtr* arguments = stackalloc IntPtr[2];
+		arguments[0] = (IntPtr)(&steamId);
+		arguments[1] = (IntPtr)(&bySteamId);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanResult>(InvokeVirtual(NativeMethodInfoPtr_Invite_Public_Abstract_Virtual_New_ValueTask_1_ClanResult_UInt64_UInt64_0, (void**)arguments));
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe Il2CppSystem.Threading.Tasks.ValueTask<ClanResult> CancelInvite(UInt64 steamId, UInt64 bySteamId)
+	{
+		IntPtr* arguments = stackalloc IntPtr[2];
+		arguments[0] = (IntPtr)(&steamId);
+		arguments[1] = (IntPtr)(&bySteamId);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanResult>(InvokeVirtual(NativeMethodInfoPtr_CancelInvite_Public_Abstract_Virtual_New_ValueTask_1_ClanResult_UInt64_UInt64_0, (void**)arguments));
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe Il2CppSystem.Threading.Tasks.ValueTask<ClanResult> AcceptInvite(UInt64 steamId)
+	{
+		IntPtr* arguments = stackalloc IntPtr[1];
+		arguments[0] = (IntPtr)(&steamId);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanResult>(InvokeVirtual(NativeMethodInfoPtr_AcceptInvite_Public_Abstract_Virtual_New_ValueTask_1_ClanResult_UInt64_0, (void**)arguments));
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe Il2CppSystem.Threading.Tasks.ValueTask<ClanResult> Kick(UInt64 steamId, UInt64 bySteamId)
+	{
+		IntPtr* arguments = stackalloc IntPtr[2];
+		arguments[0] = (IntPtr)(&steamId);
+		arguments[1] = (IntPtr)(&bySteamId);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanResult>(InvokeVirtual(NativeMethodInfoPtr_Kick_Public_Abstract_Virtual_New_ValueTask_1_ClanResult_UInt64_UInt64_0, (void**)arguments));
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe Il2CppSystem.Threading.Tasks.ValueTask<ClanResult> SetPlayerRole(UInt64 steamId, Int32 newRoleId, UInt64 bySteamId)
+	{
+		IntPtr* arguments = stackalloc IntPtr[3];
+		arguments[0] = (IntPtr)(&steamId);
+		arguments[1] = (IntPtr)(&newRoleId);
+		arguments[2] = (IntPtr)(&bySteamId);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanResult>(InvokeVirtual(NativeMethodInfoPtr_SetPlayerRole_Public_Abstract_Virtual_New_ValueTask_1_ClanResult_UInt64_Int32_UInt64_0, (void**)arguments));
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe Il2CppSystem.Threading.Tasks.ValueTask<ClanResult> SetPlayerNotes(UInt64 steamId, String notes, UInt64 bySteamId)
+	{
+		IntPtr* arguments = stackalloc IntPtr[3];
+		arguments[0] = (IntPtr)(&steamId);
+		arguments[1] = IL2CPP.ManagedStringToIl2Cpp(notes);
+		arguments[2] = (IntPtr)(&bySteamId);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanResult>(InvokeVirtual(NativeMethodInfoPtr_SetPlayerNotes_Public_Abstract_Virtual_New_ValueTask_1_ClanResult_UInt64_String_UInt64_0, (void**)arguments));
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe Il2CppSystem.Threading.Tasks.ValueTask<ClanResult> CreateRole(ClanRole role, UInt64 bySteamId)
+	{
+		IntPtr* arguments = stackalloc IntPtr[2];
+		// ClanRole is a native value type, so its unboxed data is passed, as in AddScoreEvent.
+		arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(role));
+		arguments[1] = (IntPtr)(&bySteamId);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanResult>(InvokeVirtual(NativeMethodInfoPtr_CreateRole_Public_Abstract_Virtual_New_ValueTask_1_ClanResult_ClanRole_UInt64_0, (void**)arguments));
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe Il2CppSystem.Threading.Tasks.ValueTask<ClanResult> UpdateRole(ClanRole role, UInt64 bySteamId)
+	{
+		IntPtr* arguments = stackalloc IntPtr[2];
+		arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(role));
+		arguments[1] = (IntPtr)(&bySteamId);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanResult>(InvokeVirtual(NativeMethodInfoPtr_UpdateRole_Public_Abstract_Virtual_New_ValueTask_1_ClanResult_ClanRole_UInt64_0, (void**)arguments));
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe Il2CppSystem.Threading.Tasks.ValueTask<ClanResult> SwapRoleRanks(Int32 roleIdA, Int32 roleIdB, UInt64 bySteamId)
+	{
+		IntPtr* arguments = stackalloc IntPtr[3];
+		arguments[0] = (IntPtr)(&roleIdA);
+		arguments[1] = (IntPtr)(&roleIdB);
+		arguments[2] = (IntPtr)(&bySteamId);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanResult>(InvokeVirtual(NativeMethodInfoPtr_SwapRoleRanks_Public_Abstract_Virtual_New_ValueTask_1_ClanResult_Int32_Int32_UInt64_0, (void**)arguments));
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe Il2CppSystem.Threading.Tasks.ValueTask<ClanResult> DeleteRole(Int32 roleId, UInt64 bySteamId)
+	{
+		IntPtr* arguments = stackalloc IntPtr[2];
+		arguments[0] = (IntPtr)(&roleId);
+		arguments[1] = (IntPtr)(&bySteamId);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanResult>(InvokeVirtual(NativeMethodInfoPtr_DeleteRole_Public_Abstract_Virtual_New_ValueTask_1_ClanResult_Int32_UInt64_0, (void**)arguments));
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe Il2CppSystem.Threading.Tasks.ValueTask<ClanResult> Disband(UInt64 bySteamId)
+	{
+		IntPtr* arguments = stackalloc IntPtr[1];
+		arguments[0] = (IntPtr)(&bySteamId);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanResult>(InvokeVirtual(NativeMethodInfoPtr_Disband_Public_Abstract_Virtual_New_ValueTask_1_ClanResult_UInt64_0, (void**)arguments));
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<ClanScoreEvents>> GetScoreEvents(Int32 limit, UInt64 bySteamId)
+	{
+		IntPtr* arguments = stackalloc IntPtr[2];
+		arguments[0] = (IntPtr)(&limit);
+		arguments[1] = (IntPtr)(&bySteamId);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<ClanScoreEvents>>(InvokeVirtual(NativeMethodInfoPtr_GetScoreEvents_Public_Abstract_Virtual_New_ValueTask_1_ClanValueResult_1_ClanScoreEvents_Int32_UInt64_0, (void**)arguments));
+	}
+
+	[CallerCount(0)]
 	public virtual unsafe Il2CppSystem.Threading.Tasks.ValueTask<ClanResult> AddScoreEvent(ClanScoreEvent scoreEvent)
 	{
 		// This checks this for null before the argument buffer is built, so a null wrapper fails
@@ -199,6 +355,16 @@ public class IClan : Il2CppObjectBase
 	public virtual unsafe Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<ClanChatScrollback>> GetChatScrollback()
 	{
 		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<ClanChatScrollback>>(InvokeVirtual(NativeMethodInfoPtr_GetChatScrollback_Public_Abstract_Virtual_New_ValueTask_1_ClanValueResult_1_ClanChatScrollback_0, null));
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe Il2CppSystem.Threading.Tasks.ValueTask<ClanResult> SendChatMessage(String name, String message, UInt64 bySteamId)
+	{
+		IntPtr* arguments = stackalloc IntPtr[3];
+		arguments[0] = IL2CPP.ManagedStringToIl2Cpp(name);
+		arguments[1] = IL2CPP.ManagedStringToIl2Cpp(message);
+		arguments[2] = (IntPtr)(&bySteamId);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanResult>(InvokeVirtual(NativeMethodInfoPtr_SendChatMessage_Public_Abstract_Virtual_New_ValueTask_1_ClanResult_String_String_UInt64_0, (void**)arguments));
 	}
 
 	/// <summary>

@@ -124,7 +124,8 @@ public static unsafe class NativeRuntime
 		return field;
 	}
 
-	static NativeClass TypeNamed(string name)
+	/// <summary>A class by name, "Name<Argument>" for a closed generic, "Name[]" for an array.</summary>
+	public static NativeClass TypeNamed(string name)
 	{
 		if (name == "T") return GenericParameter;
 		if (name.EndsWith("[]")) return ArrayOf(TypeNamed(name[..^2]));

@@ -96,6 +96,7 @@ public sealed unsafe partial class StandInGame
 			var contract = Define(name, false);
 			for (int token = first; token <= last; token++) NativeRuntime.AddMethod(contract, token, null);
 		}
+		RegisterBackend();
 	}
 
 	/// <summary>ClanValueResult`1: a result code and a value, with its constructors, getters and conversions.</summary>

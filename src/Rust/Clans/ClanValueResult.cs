@@ -51,6 +51,55 @@ public sealed class ClanValueResult<T> : ValueType
 		}
 	}
 
+	[CallerCount(0)]
+	public unsafe ClanValueResult(ClanResult result)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ClanValueResult<T>>.NativeClassPtr))
+	{
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&result);
+		// The native constructor runs on the unboxed data of the object just allocated.
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ClanResult_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe ClanValueResult(T value)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ClanValueResult<T>>.NativeClassPtr))
+	{
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		// A value type goes by the address of its unboxed data, an object as its pointer.
+		IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+		args[0] = IL2CPP.il2cpp_class_is_valuetype(Il2CppClassPointerStore<T>.NativeClassPtr) ? IL2CPP.il2cpp_object_unbox(valuePointer) : valuePointer;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public static unsafe implicit operator ClanValueResult<T>(ClanResult result)
+	{
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&result);
+		IntPtr boxed = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_ClanValueResult_1_T_ClanResult_0, IntPtr.Zero, (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		// The static conversion returns the new value type boxed, which is wrapped as it is.
+		return new ClanValueResult<T>(boxed);
+	}
+
+	[CallerCount(0)]
+	public static unsafe implicit operator ClanValueResult<T>(T value)
+	{
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+		args[0] = IL2CPP.il2cpp_class_is_valuetype(Il2CppClassPointerStore<T>.NativeClassPtr) ? IL2CPP.il2cpp_object_unbox(valuePointer) : valuePointer;
+		IntPtr boxed = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_ClanValueResult_1_T_T_0, IntPtr.Zero, (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return new ClanValueResult<T>(boxed);
+	}
+
 	public unsafe T Value
 	{
 		[CallerCount(0)]
@@ -62,8 +111,8 @@ public sealed class ClanValueResult<T> : ValueType
 			IntPtr* args = null;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			// Treats the returned pointer as pointing at the value itself, not at a box.
-			return IL2CPP.PointerToValueGeneric<T>(result, valueTypeWasBoxed: false, isFieldPointer: true);
+			// The value is a method's return: a value type comes back boxed, an object as its pointer.
+			return IL2CPP.PointerToValueGeneric<T>(result, valueTypeWasBoxed: true, isFieldPointer: false);
 		}
 	}
 
@@ -119,8 +168,9 @@ public sealed class ClanValueResult<T> : ValueType
 		get
 		{
 			IntPtr valuePointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__value));
-			// Unlike Value, this read treats the field address as lying inside a boxed object.
-			return IL2CPP.PointerToValueGeneric<T>(valuePointer, valueTypeWasBoxed: true, isFieldPointer: false);
+			// Unlike Value, this read starts from the field's address: a value type lies there unboxed,
+			// an object is stored there as its pointer.
+			return IL2CPP.PointerToValueGeneric<T>(valuePointer, valueTypeWasBoxed: false, isFieldPointer: true);
 		}
 	}
 }
