@@ -343,9 +343,7 @@ public static unsafe class NativeRuntime
 		return type.Name switch
 		{
 			"Boolean" => *(bool*)slot,
-			"Byte" => *(byte*)slot,
 			"Int32" => *(int*)slot,
-			"UInt32" => *(uint*)slot,
 			"Int64" => *(long*)slot,
 			"UInt64" => *(ulong*)slot,
 			_ => type.Fields.Where(f => !f.IsStatic).Select(f => Read(slot + f.Offset - HeaderSize, f.Type)).ToArray()
