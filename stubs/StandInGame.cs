@@ -9,8 +9,8 @@ namespace StandIn;
 
 public sealed unsafe partial class StandInGame
 {
-	public const string Assembly = "Rust.Clans.dll";
-	public const int Success = 1;
+	private const string Assembly = "Rust.Clans.dll";
+	private const int Success = 1;
 	private static readonly object gate = new();
 	private static bool registered;
 
@@ -20,7 +20,7 @@ public sealed unsafe partial class StandInGame
 		(ValidateClanName, 2, 32, true), (ValidateRoleName, 1, 32, true), (ValidateMotd, 0, 512, false), (ValidatePlayerNote, 0, 256, false), (ValidateChatMessage, 1, 256, false)
 	};
 
-	public const int ValidateClanName = 100663298, ValidateRoleName = 100663299, ValidateMotd = 100663300, ValidatePlayerNote = 100663301, ValidateChatMessage = 100663302;
+	private const int ValidateClanName = 100663298, ValidateRoleName = 100663299, ValidateMotd = 100663300, ValidatePlayerNote = 100663301, ValidateChatMessage = 100663302;
 
 	/// <summary>What the game's script-type table holds: two data blobs and its counts.</summary>
 	private static readonly (byte[] FilePaths, byte[] Types, int TotalTypes, int TotalFiles, bool EditorOnly) scriptTypes = (Pattern(12), Pattern(20), 1, 1, false);
