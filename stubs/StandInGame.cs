@@ -99,10 +99,10 @@ public sealed unsafe partial class StandInGame
 		RegisterBackend();
 	}
 
-	/// <summary>ClanValueResult`1: a result code and a value, with its constructors, getters and conversions.</summary>
+	/// <summary>Rust.Clans.ClanValueResult`1: a result code and a value, with its constructors, getters and conversions.</summary>
 	private static void RegisterValueResult()
 	{
-		var valueResult = Define("ClanValueResult`1", true, "Result ClanResult, _value T");
+		var valueResult = NativeRuntime.Define(Assembly, "Rust.Clans", "ClanValueResult`1", true, "Result ClanResult, _value T");
 		NativeRuntime.AddMethod(valueResult, 100663307, (owner, self, args) => Store(owner, self, *(int*)args[0], null));
 		NativeRuntime.AddMethod(valueResult, 100663308, (owner, self, args) => Store(owner, self, Success, args[0]));
 		NativeRuntime.AddMethod(valueResult, 100663309, (owner, self, args) => NativeRuntime.Box(NativeRuntime.Named("Boolean"), *(int*)(self + owner.Field("Result").Offset - NativeRuntime.HeaderSize) == Success));

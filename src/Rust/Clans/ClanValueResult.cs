@@ -120,7 +120,7 @@ public sealed class ClanValueResult<T> : ValueType
 	{
 		// The open generic is closed over T's native class, so T's own class pointer must already
 		// be registered or the constructed type cannot be built.
-		Il2CppClassPointerStore<ClanValueResult<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Rust.Clans.dll", "", "ClanValueResult`1"))).MakeGenericType(new Il2CppReferenceArray<Type>(new Type[1]
+		Il2CppClassPointerStore<ClanValueResult<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Rust.Clans.dll", "Rust.Clans", "ClanValueResult`1"))).MakeGenericType(new Il2CppReferenceArray<Type>(new Type[1]
 		{
 			Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
 		})).TypeHandle.value);
