@@ -43,17 +43,17 @@ public class IClanBackend : Il2CppObjectBase
 		// Throws before any native call if this wrapper holds no pointer.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Receives any exception raised on the native side; it stays zero on success.
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		// One slot per argument, in declared order; the listener pointer goes in slot zero.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(changeSink);
 		// The virtual method is resolved on the actual object so an implementing class's override
 		// runs, not the abstract slot.
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IClanBackend.NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_ValueTask_IClanChangeSink_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IClanBackend.NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_ValueTask_IClanChangeSink_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 		// Must run before the result is wrapped, so a native failure surfaces as a managed
 		// exception instead of a wrapped invalid task.
-		Il2CppException.RaiseExceptionIfNecessary(zero);
-		return new Il2CppSystem.Threading.Tasks.ValueTask(ptr2);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return new Il2CppSystem.Threading.Tasks.ValueTask(result);
 	}
 
 	/// <summary>
@@ -63,12 +63,12 @@ public class IClanBackend : Il2CppObjectBase
 	public unsafe virtual Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<IClan>> Get(long clanId)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
 		*ptr = &clanId;
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IClanBackend.NativeMethodInfoPtr_Get_Public_Abstract_Virtual_New_ValueTask_1_ClanValueResult_1_IClan_Int64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
-		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<IClan>>(ptr2);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IClanBackend.NativeMethodInfoPtr_Get_Public_Abstract_Virtual_New_ValueTask_1_ClanValueResult_1_IClan_Int64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<IClan>>(result);
 	}
 
 	/// <summary>
@@ -78,16 +78,16 @@ public class IClanBackend : Il2CppObjectBase
 	public unsafe virtual bool TryGet(long clanId, out IClan clan)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		void** ptr = stackalloc void*[2];
 		*ptr = &clanId;
 		// The native method stores the clan, or zero, in this slot; its address is the argument.
 		IntPtr clanPointer = IntPtr.Zero;
 		ptr[1] = &clanPointer;
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IClanBackend.NativeMethodInfoPtr_TryGet_Public_Abstract_Virtual_New_Boolean_Int64_byref_IClan_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IClanBackend.NativeMethodInfoPtr_TryGet_Public_Abstract_Virtual_New_Boolean_Int64_byref_IClan_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		clan = clanPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<IClan>(clanPointer);
-		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>
@@ -97,12 +97,12 @@ public class IClanBackend : Il2CppObjectBase
 	public unsafe virtual Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<IClan>> GetByMember(ulong steamId)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
 		*ptr = &steamId;
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IClanBackend.NativeMethodInfoPtr_GetByMember_Public_Abstract_Virtual_New_ValueTask_1_ClanValueResult_1_IClan_UInt64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
-		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<IClan>>(ptr2);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IClanBackend.NativeMethodInfoPtr_GetByMember_Public_Abstract_Virtual_New_ValueTask_1_ClanValueResult_1_IClan_UInt64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<IClan>>(result);
 	}
 
 	/// <summary>
@@ -112,13 +112,13 @@ public class IClanBackend : Il2CppObjectBase
 	public unsafe virtual Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<IClan>> Create(ulong leaderSteamId, string name)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		void** ptr = stackalloc void*[2];
 		*ptr = &leaderSteamId;
 		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IClanBackend.NativeMethodInfoPtr_Create_Public_Abstract_Virtual_New_ValueTask_1_ClanValueResult_1_IClan_UInt64_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
-		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<IClan>>(ptr2);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IClanBackend.NativeMethodInfoPtr_Create_Public_Abstract_Virtual_New_ValueTask_1_ClanValueResult_1_IClan_UInt64_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<IClan>>(result);
 	}
 
 	/// <summary>
@@ -128,12 +128,12 @@ public class IClanBackend : Il2CppObjectBase
 	public unsafe virtual Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<Il2CppSystem.Collections.Generic.List<ClanInvitation>>> ListInvitations(ulong steamId)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
 		*ptr = &steamId;
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IClanBackend.NativeMethodInfoPtr_ListInvitations_Public_Abstract_Virtual_New_ValueTask_1_ClanValueResult_1_List_1_ClanInvitation_UInt64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
-		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<Il2CppSystem.Collections.Generic.List<ClanInvitation>>>(ptr2);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IClanBackend.NativeMethodInfoPtr_ListInvitations_Public_Abstract_Virtual_New_ValueTask_1_ClanValueResult_1_List_1_ClanInvitation_UInt64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<Il2CppSystem.Collections.Generic.List<ClanInvitation>>>(result);
 	}
 
 	/// <summary>
@@ -143,12 +143,12 @@ public class IClanBackend : Il2CppObjectBase
 	public unsafe virtual Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<Il2CppSystem.Collections.Generic.List<ClanLeaderboardEntry>>> GetLeaderboard(int limit)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
 		*ptr = &limit;
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IClanBackend.NativeMethodInfoPtr_GetLeaderboard_Public_Abstract_Virtual_New_ValueTask_1_ClanValueResult_1_List_1_ClanLeaderboardEntry_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
-		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<Il2CppSystem.Collections.Generic.List<ClanLeaderboardEntry>>>(ptr2);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IClanBackend.NativeMethodInfoPtr_GetLeaderboard_Public_Abstract_Virtual_New_ValueTask_1_ClanValueResult_1_List_1_ClanLeaderboardEntry_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return new Il2CppSystem.Threading.Tasks.ValueTask<ClanValueResult<Il2CppSystem.Collections.Generic.List<ClanLeaderboardEntry>>>(result);
 	}
 
 	/// <summary>

@@ -172,12 +172,12 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3548110, XrefRangeEnd = 3548121, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static MonoScriptData Get()
 	{
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		void** ptr = null;
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, ptr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, ptr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The returned pointer is wrapped without a null check.
-		return new MonoScriptData(ptr2);
+		return new MonoScriptData(result);
 	}
 
 	/// <summary>
@@ -188,12 +188,12 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
 	public unsafe UnitySourceGeneratedAssemblyMonoScriptTypes_v1()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnitySourceGeneratedAssemblyMonoScriptTypes_v1>.NativeClassPtr))
 	{
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 		// A failure in the native constructor is rethrown here after allocation has already
 		// happened.
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static UnitySourceGeneratedAssemblyMonoScriptTypes_v1()
