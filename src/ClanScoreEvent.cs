@@ -26,16 +26,14 @@ public sealed class ClanScoreEvent : Il2CppSystem.ValueType
 			{
 				// Address is object base plus the field's runtime offset; the offset comes from
 				// the runtime each call, so no layout is hard-coded here.
-				var ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timestamp));
-				return *(long*)ptr;
+				return *(long*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timestamp));
 			}
 		}
 		set
 		{
 			unsafe
 			{
-				var ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timestamp));
-				*(long*)ptr = value;
+				*(long*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timestamp)) = value;
 			}
 		}
 	}
@@ -46,18 +44,16 @@ public sealed class ClanScoreEvent : Il2CppSystem.ValueType
 		{
 			unsafe
 			{
-				var ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Type));
 				// Reads the enum directly at the field address, so ClanScoreEventType must match
 				// the native enum's underlying size.
-				return *(ClanScoreEventType*)ptr;
+				return *(ClanScoreEventType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Type));
 			}
 		}
 		set
 		{
 			unsafe
 			{
-				var ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Type));
-				*(ClanScoreEventType*)ptr = value;
+				*(ClanScoreEventType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Type)) = value;
 			}
 		}
 	}
@@ -68,16 +64,14 @@ public sealed class ClanScoreEvent : Il2CppSystem.ValueType
 		{
 			unsafe
 			{
-				var ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Score));
-				return *(int*)ptr;
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Score));
 			}
 		}
 		set
 		{
 			unsafe
 			{
-				var ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Score));
-				*(int*)ptr = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Score)) = value;
 			}
 		}
 	}
@@ -88,16 +82,14 @@ public sealed class ClanScoreEvent : Il2CppSystem.ValueType
 		{
 			unsafe
 			{
-				var ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Multiplier));
-				return *(int*)ptr;
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Multiplier));
 			}
 		}
 		set
 		{
 			unsafe
 			{
-				var ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Multiplier));
-				*(int*)ptr = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Multiplier)) = value;
 			}
 		}
 	}
@@ -110,7 +102,7 @@ public sealed class ClanScoreEvent : Il2CppSystem.ValueType
 	{
 		get
 		{
-			var ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SteamId));
+			var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SteamId);
 			// il2cpp_value_box copies the bytes at ptr into a new boxed object of the Nullable
 			// class.
 			return new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<ulong>>.NativeClassPtr, ptr));
@@ -121,7 +113,7 @@ public sealed class ClanScoreEvent : Il2CppSystem.ValueType
 	{
 		get
 		{
-			var ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OtherSteamId));
+			var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OtherSteamId);
 			return new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<ulong>>.NativeClassPtr, ptr));
 		}
 	}
@@ -130,7 +122,7 @@ public sealed class ClanScoreEvent : Il2CppSystem.ValueType
 	{
 		get
 		{
-			var ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OtherClanId));
+			var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OtherClanId);
 			return new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<long>>.NativeClassPtr, ptr));
 		}
 	}
@@ -141,10 +133,9 @@ public sealed class ClanScoreEvent : Il2CppSystem.ValueType
 		{
 			unsafe
 			{
-				var ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Arg1));
 				// Converts the native string at the field into a new managed string; a zero
 				// pointer in the field is handed straight to the conversion.
-				return IL2CPP.Il2CppStringToManaged(*(nint*)ptr);
+				return IL2CPP.Il2CppStringToManaged(*(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Arg1)));
 			}
 		}
 		set
@@ -154,7 +145,7 @@ public sealed class ClanScoreEvent : Il2CppSystem.ValueType
 				// String fields hold references, so writes go through the GC write barrier instead
 				// of a raw pointer store, keeping the collector aware of the new reference.
 				var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Arg1)), (nint)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Arg1), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 	}
@@ -165,8 +156,7 @@ public sealed class ClanScoreEvent : Il2CppSystem.ValueType
 		{
 			unsafe
 			{
-				var ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Arg2));
-				return IL2CPP.Il2CppStringToManaged(*(nint*)ptr);
+				return IL2CPP.Il2CppStringToManaged(*(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Arg2)));
 			}
 		}
 		set
@@ -174,7 +164,7 @@ public sealed class ClanScoreEvent : Il2CppSystem.ValueType
 			unsafe
 			{
 				var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Arg2)), (nint)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Arg2), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 	}

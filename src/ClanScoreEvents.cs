@@ -17,16 +17,14 @@ public sealed class ClanScoreEvents : Il2CppSystem.ValueType
 		{
 			unsafe
 			{
-				var ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ClanId));
-				return *(long*)ptr;
+				return *(long*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ClanId));
 			}
 		}
 		set
 		{
 			unsafe
 			{
-				var ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ClanId));
-				*(long*)ptr = value;
+				*(long*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ClanId)) = value;
 			}
 		}
 	}
@@ -37,8 +35,7 @@ public sealed class ClanScoreEvents : Il2CppSystem.ValueType
 		{
 			unsafe
 			{
-				var ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScoreEvents));
-				var result = *(nint*)ptr;
+				var result = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScoreEvents));
 				// A zero reference in the field means no list; null is returned instead of a
 				// wrapper around address zero.
 				if (result == 0) return null;
@@ -53,7 +50,7 @@ public sealed class ClanScoreEvents : Il2CppSystem.ValueType
 				var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Stores the list reference through the GC write barrier; assigning null stores a
 				// zero reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScoreEvents)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScoreEvents), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

@@ -40,7 +40,7 @@ public abstract class ClanUtility : Il2CppSystem.Object
 		// A native exception is rethrown here as a managed one before the result is read.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The runtime returns the long boxed; unboxing yields a pointer to the raw value.
-		return *(long*)(nint)IL2CPP.il2cpp_object_unbox((nint)ret);
+		return *(long*)IL2CPP.il2cpp_object_unbox(ret);
 	}
 
 	public ClanUtility(nint pointer)

@@ -48,7 +48,7 @@ public abstract class ClanValidator : Il2CppSystem.Object
 			{
 				// Stores the object's native address, or zero for null, straight into the static
 				// field.
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Builder, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Builder, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -67,7 +67,7 @@ public abstract class ClanValidator : Il2CppSystem.Object
 		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateClanName_Public_Static_Boolean_String_byref_String_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		errorMessage = IL2CPP.Il2CppStringToManaged(errorMessagePtr);
-		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox((nint)ret);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 	}
 
 	[CallerCount(0)]
@@ -81,7 +81,7 @@ public abstract class ClanValidator : Il2CppSystem.Object
 		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateRoleName_Public_Static_Boolean_String_byref_String_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		errorMessage = IL2CPP.Il2CppStringToManaged(errorMessagePtr);
-		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox((nint)ret);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 	}
 
 	[CallerCount(0)]
@@ -95,7 +95,7 @@ public abstract class ClanValidator : Il2CppSystem.Object
 		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateMotd_Public_Static_Boolean_String_byref_String_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		errorMessage = IL2CPP.Il2CppStringToManaged(errorMessagePtr);
-		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox((nint)ret);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 	}
 
 	[CallerCount(0)]
@@ -109,7 +109,7 @@ public abstract class ClanValidator : Il2CppSystem.Object
 		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidatePlayerNote_Public_Static_Boolean_String_byref_String_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		errorMessage = IL2CPP.Il2CppStringToManaged(errorMessagePtr);
-		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox((nint)ret);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 	}
 
 	[CallerCount(0)]
@@ -123,7 +123,7 @@ public abstract class ClanValidator : Il2CppSystem.Object
 		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateChatMessage_Public_Static_Boolean_String_byref_String_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		errorMessage = IL2CPP.Il2CppStringToManaged(errorMessagePtr);
-		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox((nint)ret);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 	}
 
 	/// <summary>
@@ -139,7 +139,7 @@ public abstract class ClanValidator : Il2CppSystem.Object
 		nint exc = default;
 		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Normalize_Private_Static_String_String_Int32_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.Il2CppStringToManaged((nint)ret);
+		return IL2CPP.Il2CppStringToManaged(ret);
 	}
 
 	[CallerCount(0)]
@@ -152,7 +152,7 @@ public abstract class ClanValidator : Il2CppSystem.Object
 		nint exc = default;
 		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateLength_Private_Static_Boolean_String_Int32_Int32_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox((nint)ret);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 	}
 
 	/// <summary>
@@ -169,7 +169,7 @@ public abstract class ClanValidator : Il2CppSystem.Object
 		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateAlphanumericOnly_Private_Static_Boolean_String_0, IntPtr.Zero, (void**)&ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The bool result comes back boxed and is unboxed before reading.
-		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox((nint)ret);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 	}
 
 	public ClanValidator(nint pointer)

@@ -40,14 +40,13 @@ public sealed class ClanValueResult<T> : ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* args = null;
 			// Native instance methods on a value type take the unboxed data pointer, not the boxed
 			// object.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSuccess_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSuccess_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 			// Rethrows any native exception as a managed one before the result is touched.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed bool, which is unboxed here.
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -108,8 +107,7 @@ public sealed class ClanValueResult<T> : ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The value is a method's return: a value type comes back boxed, an object as its pointer.
 			return IL2CPP.PointerToValueGeneric<T>(result, valueTypeWasBoxed: true, isFieldPointer: false);
@@ -154,12 +152,11 @@ public sealed class ClanValueResult<T> : ValueType
 		{
 			// Field address is the object pointer plus the native field offset; the offset
 			// includes the box header because the pointer is to the boxed object.
-			IntPtr fieldPointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Result));
-			return *(ClanResult*)(void*)fieldPointer;
+			return *(ClanResult*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Result));
 		}
 		set
 		{
-			*(ClanResult*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Result)) = value;
+			*(ClanResult*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Result)) = value;
 		}
 	}
 
@@ -167,7 +164,7 @@ public sealed class ClanValueResult<T> : ValueType
 	{
 		get
 		{
-			IntPtr valuePointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__value));
+			IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__value);
 			// Unlike Value, this read starts from the field's address: a value type lies there unboxed,
 			// an object is stored there as its pointer.
 			return IL2CPP.PointerToValueGeneric<T>(valuePointer, valueTypeWasBoxed: false, isFieldPointer: true);
