@@ -1,4 +1,4 @@
-// Part 3 of stubs/: plain stand-in for the game's clan backend, the native classes behind IClanBackend,
+// Plain stand-in for the game's clan backend, the native classes behind IClanBackend,
 // IClan and IClanChangeSink. Clans live in memory; each call changes them the obvious way and tells the
 // change to the sink handed to Initialize, through the sink's native methods. Its only refusals: NotFound
 // for an unknown clan, player, invite or role (NoClan for a player in no clan), and InvalidText for text

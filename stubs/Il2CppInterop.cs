@@ -1,4 +1,4 @@
-// Part 1 of stubs/: replacement of the Il2CppInterop library, which NuGet does not serve. Only the members
+// Replacement of the Il2CppInterop library, which NuGet does not serve. Only the members
 // that src/ calls, written from those callers, doing their work over the stand-in native runtime
 // (NativeRuntime.cs) as the real library does over the game's.
 using System;

@@ -1,4 +1,4 @@
-// Part 2 of stubs/: stand-ins for the game's generated Il2CppSystem proxies and UnityEngine.Color32, which
+// Stand-ins for the game's generated Il2CppSystem proxies and UnityEngine.Color32, which
 // NuGet does not serve. Each proxy holds a native object of the stand-in runtime and reads its fields
 // through the Il2CppInterop replacement; only the members that src/, the example and the tests call.
 using System;

@@ -1,4 +1,4 @@
-// Part 3 of stubs/: plain stand-in for the game's native IL2CPP runtime. Classes, fields and methods sit
+// Plain stand-in for the game's native IL2CPP runtime. Classes, fields and methods sit
 // behind handles; objects live in unmanaged memory as a header (the class handle, then a spare word) and
 // then their fields; arrays hold their length after the header, then the elements. It is not the real
 // runtime: it holds what the wrappers in src/ need to run, and the mscorlib and UnityEngine classes

@@ -1,4 +1,4 @@
-// Part 3 of stubs/: plain stand-in for the host game. It writes down, once, the game's own table of its
+// Plain stand-in for the host game. It writes down, once, the game's own table of its
 // clans assembly (classes, fields with their native types, method tokens, static values) on the
 // stand-in runtime, with the native methods that the wrappers call, and is the one boot entry that the
 // example and the tests start from, as the game would start a mod. It is not the game.

@@ -7,7 +7,7 @@ using StandIn;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Jobs 10 to 17: IClanBackend, IClan and ClanValueResult against the stand-in game's backend.</summary>
+/// <summary>IClanBackend, IClan and ClanValueResult against the stand-in game's backend.</summary>
 public class ClanCallTests
 {
 	private const ulong Leader = 76561198000000010, Recruit = 76561198000000020;

@@ -8,7 +8,7 @@ using Xunit;
 // The stand-in runtime is one process-wide game: tests take turns on it.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-/// <summary>Jobs 1 to 9: the data wrappers, ClanUtility, ClanValidator and the generated tables.</summary>
+/// <summary>The data wrappers, ClanUtility, ClanValidator and the generated tables.</summary>
 public class DataWrapperTests
 {
 	public DataWrapperTests() => StandInGame.Boot();
